@@ -1,0 +1,9 @@
+using CyneRex.Platform.Browser.API.Model.Host;
+namespace CyneRex.Platform.Browser.API.Events.Download
+{
+    public class InstanceDownloadStartedEvent : EventMessage
+    {
+        public string SuggestedName { get; set; }
+        public long ContentLength { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace CyneRex.Platform.Browser.API.Events.Mouse
+{
+    public class DblClickEventMessage : MouseEventMessage
+    {
+    }
+}
