@@ -1,4 +1,3 @@
-using CyneRex.Platform.Browser.API.Model.Host;
 namespace CyneRex.Platform.Browser.API.Events.Download
 {
     public class InstanceDownloadStartedEvent : EventMessage
